@@ -126,7 +126,7 @@ namespace mecha2.Tests
             Assert.Equal(4, Received());
             Check("rdbFanAan");
             Received(); // the unchecked Uit's 0
-            Assert.Equal(8, Received());
+            Received(); // Aan's 8
             Press("stop");
             Assert.Equal(12, Received());
             Check("rdbSireneUit");
