@@ -194,9 +194,9 @@ namespace mecha2
         {
             // Fan changes are sent and recorded only while stopped. While driving, the fan flag
             // keeps its old value.
-            if (connected && stopped)
+            if (connected && stopped && rdbFanAan.Checked)
             {
-                message[0] = 8;
+                message[0] = (byte)(sirene ? 12 : 8);
                 bluetooth.Write(message, 0, 1);
                 fan = true;
                 
@@ -205,9 +205,9 @@ namespace mecha2
 
         private void rdbFanUit_CheckedChanged(object sender, EventArgs e)
         {
-            if (connected && stopped)
+            if (connected && stopped && rdbFanUit.Checked)
             {
-                message[0] = 0;
+                message[0] = (byte)(sirene ? 4 : 0);
                 bluetooth.Write(message, 0, 1);
                 fan = false;
             }

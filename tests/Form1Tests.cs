@@ -125,8 +125,7 @@ namespace mecha2.Tests
             Press("stop");
             Assert.Equal(4, Received());
             Check("rdbFanAan");
-            Received(); // the unchecked Uit's 0
-            Received(); // Aan's 8
+            Received(); // Aan's 12
             Press("stop");
             Assert.Equal(12, Received());
             Check("rdbSireneUit");
@@ -135,17 +134,20 @@ namespace mecha2.Tests
         }
 
         [Fact]
-        public void Fan_WhileStopped_SendsEightForAanAndZeroForUit()
+        public void Fan_WhileStopped_SendsTheStopCodeWithTheSiren()
         {
             Start(true);
             Press("stop");
             Received();
             Check("rdbFanAan");
-            Received(); // the unchecked Uit's 0
             Assert.Equal(8, Received());
             Check("rdbFanUit");
-            Received(); // the unchecked Aan's 8
             Assert.Equal(0, Received());
+            Check("rdbSireneAan");
+            Check("rdbFanAan");
+            Assert.Equal(12, Received());
+            Check("rdbFanUit");
+            Assert.Equal(4, Received());
         }
 
         [Fact]
@@ -155,7 +157,6 @@ namespace mecha2.Tests
             Press("stop");
             Received();
             Check("rdbFanAan");
-            Received();
             Received();
             Press("vooruit");
             Assert.Equal(160, Received());
