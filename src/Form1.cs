@@ -48,11 +48,12 @@ namespace mecha2
                 bluetooth.Open();
                 Thread.Sleep(1000);
 
-                // Reached only if Open succeeded. After an IOException it stays false and no
+                // Reached only if Open succeeded. After an IOException, or an
+                // UnauthorizedAccessException when the port is in use, it stays false and no
                 // button sends anything.
                 connected = true;
             }
-            catch (System.IO.IOException ex)
+            catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
             {
                 lblIOException.ForeColor = Color.Red;
                 lblIOException.Text = ex.Message;
