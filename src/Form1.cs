@@ -167,8 +167,8 @@ namespace mecha2
                 // Later left and right use the reverse codes until vooruit is pressed.
                 voor = false;
                 stopped = false;
+                lblIOException.Text = message[0].ToString();
             }
-            lblIOException.Text = message[0].ToString();
         }
 
         private void vooruit_Click(object sender, EventArgs e)
@@ -187,8 +187,8 @@ namespace mecha2
                 bluetooth.Write(message, 0, 1);
                 voor = true;
                 stopped = false;
+                lblIOException.Text = message[0].ToString();
             }
-            lblIOException.Text = message[0].ToString();
         }
 
         private void rdbFanAan_CheckedChanged(object sender, EventArgs e)
