@@ -208,7 +208,7 @@ namespace mecha2
         {
             if (connected && stopped && rdbFanUit.Checked)
             {
-                message[0] = (byte)(sirene ? 4 : 0);
+                message[0] = (byte)(sirene ? 4 : stoppen);
                 bluetooth.Write(message, 0, 1);
                 fan = false;
             }
